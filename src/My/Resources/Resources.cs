@@ -24,7 +24,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        if (object.ReferenceEquals((object) FenneVan.My.Resources.Resources.resourceMan, (object) null))
+        if (object.ReferenceEquals(FenneVan.My.Resources.Resources.resourceMan, null))
           FenneVan.My.Resources.Resources.resourceMan = new ResourceManager("FenneVan.Resources", typeof (FenneVan.My.Resources.Resources).Assembly);
         return FenneVan.My.Resources.Resources.resourceMan;
       }
@@ -47,8 +47,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("1455672438_BT_folder_blanc_open", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("1455672438_BT_folder_blanc_open", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -56,8 +55,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-ios7-fastforward-48", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-ios7-fastforward-48", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -65,8 +63,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-ios7-rewind-48", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-ios7-rewind-48", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -74,8 +71,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-pause-48", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-pause-48", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -83,8 +79,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-play-48", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-play-48", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -92,8 +87,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-refresh-32", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-refresh-32", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -101,8 +95,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-stop-32", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("icon-stop-32", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -110,8 +103,7 @@ namespace FenneVan.My.Resources
     {
       get
       {
-        object obj = RuntimeHelpers.GetObjectValue(FenneVan.My.Resources.Resources.ResourceManager.GetObject("stock-photo-open-folder-glyph-icon-style-is-flat-symbol-white-color-rounded-angles-black-background-335240810", FenneVan.My.Resources.Resources.resourceCulture));
-        return (Bitmap) obj;
+        return (Bitmap) FenneVan.My.Resources.Resources.ResourceManager.GetObject("stock-photo-open-folder-glyph-icon-style-is-flat-symbol-white-color-rounded-angles-black-background-335240810", FenneVan.My.Resources.Resources.resourceCulture);
       }
     }
   }
