@@ -13,9 +13,9 @@ namespace FenneVan.My
   [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
   internal sealed class MySettings : ApplicationSettingsBase
   {
-    private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized((SettingsBase) new MySettings());
+    private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized(new MySettings());
     private static bool addedHandler;
-    private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+    private static object addedHandlerLockObject = new object();
 
     [DebuggerNonUserCode]
     [DefaultSettingValue("Italiano")]
@@ -28,7 +28,7 @@ namespace FenneVan.My
       }
       set
       {
-        this["Lingua"] = (object) value;
+        this["Lingua"] = value;
       }
     }
 
