@@ -47,7 +47,7 @@ namespace FenneVan
     [DebuggerStepThrough]
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       this.ElementHost1 = new ElementHost();
       this.Player1 = new UserControl1();
       this.FlowLayoutPanel1 = new FlowLayoutPanel();
@@ -58,7 +58,7 @@ namespace FenneVan
       this.SuspendLayout();
       this.ElementHost1.Dock = DockStyle.Fill;
       this.ElementHost1.Name = "ElementHost1";
-      this.ElementHost1.Child = (System.Windows.UIElement) this.Player1;
+      this.ElementHost1.Child = this.Player1;
       this.FlowLayoutPanel1.Dock = DockStyle.Bottom;
       this.FlowLayoutPanel1.Name = "FlowLayoutPanel1";
       this.FlowLayoutPanel1.Size = new Size(760, 80);
@@ -69,23 +69,23 @@ namespace FenneVan
       this.AddButton("-10 s", My.Resources.Resources.icon_ios7_rewind_48, new EventHandler(this.ButtonRewind_Click));
       this.AddButton("+10 s", My.Resources.Resources.icon_ios7_fastforward_48, new EventHandler(this.ButtonForward_Click));
       this.AddButton("Riavvia", My.Resources.Resources.icon_refresh_32, new EventHandler(this.ButtonRestart_Click));
-      this.AddButton("Info", (Image) null, new EventHandler(this.ButtonInfo_Click));
+      this.AddButton("Info", null, new EventHandler(this.ButtonInfo_Click));
       this.LabelMediaName.AutoSize = true;
       this.LabelMediaName.Name = "LabelMediaName";
       this.LabelMediaName.Text = "";
       this.LabelPos.AutoSize = true;
       this.LabelPos.Name = "LabelPos";
       this.LabelPos.Text = "00:00:00";
-      this.FlowLayoutPanel1.Controls.Add((Control) this.LabelPos);
-      this.FlowLayoutPanel1.Controls.Add((Control) this.LabelMediaName);
+      this.FlowLayoutPanel1.Controls.Add(this.LabelPos);
+      this.FlowLayoutPanel1.Controls.Add(this.LabelMediaName);
       this.Timer1.Enabled = true;
       this.Timer1.Interval = 1000;
       this.Timer1.Tick += new EventHandler(this.Timer1_Tick);
       this.AutoScaleDimensions = new SizeF(8f, 16f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(760, 480);
-      this.Controls.Add((Control) this.ElementHost1);
-      this.Controls.Add((Control) this.FlowLayoutPanel1);
+      this.Controls.Add(this.ElementHost1);
+      this.Controls.Add(this.FlowLayoutPanel1);
       this.Name = nameof (Form1);
       this.Text = "FenneVan";
       this.FlowLayoutPanel1.ResumeLayout(false);
@@ -101,7 +101,7 @@ namespace FenneVan
       button.TextImageRelation = TextImageRelation.ImageAboveText;
       button.Size = new Size(64, 74);
       button.Click += click;
-      this.FlowLayoutPanel1.Controls.Add((Control) button);
+      this.FlowLayoutPanel1.Controls.Add(button);
     }
 
     private void ButtonOpen_Click(object sender, EventArgs e)
@@ -147,7 +147,7 @@ namespace FenneVan
 
     private void ButtonInfo_Click(object sender, EventArgs e)
     {
-      int num = (int) My.MyProject.Forms.Form4.ShowDialog();
+      My.MyProject.Forms.Form4.ShowDialog();
     }
 
     private void Timer1_Tick(object sender, EventArgs e)
